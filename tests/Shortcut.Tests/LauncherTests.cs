@@ -9,14 +9,13 @@ namespace Shortcut.Tests
     public class LauncherTests
     {
         [Fact]
-        public void StartsTheProgramUnderBinOfTheWorkingDirectory()
+        public void StartsTheProgramUnderBinBesideItInTheWorkingDirectory()
         {
             string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
-            Directory.CreateDirectory(Path.Combine(dir, "bin"));
-            string standIn = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "started.sh");
-            File.Copy(standIn, Path.Combine(dir, "bin", "uiflow-desktop-ide.exe"));
-            // Mono also looks for an entry of the literal name before it runs ./bin/... (README).
-            File.Copy(standIn, Path.Combine(dir, @".\bin\uiflow-desktop-ide.exe"));
+            Directory.CreateDirectory(dir);
+            string bin = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "bin");
+            Directory.CreateDirectory(bin);
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "started.sh"), Path.Combine(bin, "uiflow-desktop-ide.exe"), true);
 
             var launcher = new ProcessStartInfo(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Launcher.exe"))
             {
